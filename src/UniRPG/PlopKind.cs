@@ -1,0 +1,6 @@
+namespace UniRPG {
+
+	public enum PlopKind {
+		Prop
+	}
+}

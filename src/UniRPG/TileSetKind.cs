@@ -1,0 +1,7 @@
+namespace UniRPG {
+
+	public enum TileSetKind {
+		Terrain,
+		Single
+	}
+}
